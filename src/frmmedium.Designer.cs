@@ -184,7 +184,7 @@ namespace simplesubtraction
             //Label1
             //
             this.Label1.AutoSize = true;
-            this.Label1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte("0"));
+            this.Label1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.Location = new global::System.Drawing.Point(18, 16);
             this.Label1.Name = "Label1";
             this.Label1.Size = new global::System.Drawing.Size(104, 16);
@@ -240,7 +240,7 @@ namespace simplesubtraction
             //Label2
             //
             this.Label2.AutoSize = true;
-            this.Label2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte("0"));
+            this.Label2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label2.Location = new global::System.Drawing.Point(18, 16);
             this.Label2.Name = "Label2";
             this.Label2.Size = new global::System.Drawing.Size(100, 16);
@@ -296,7 +296,7 @@ namespace simplesubtraction
             //Label3
             //
             this.Label3.AutoSize = true;
-            this.Label3.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte("0"));
+            this.Label3.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label3.Location = new global::System.Drawing.Point(18, 16);
             this.Label3.Name = "Label3";
             this.Label3.Size = new global::System.Drawing.Size(96, 16);
@@ -352,7 +352,7 @@ namespace simplesubtraction
             //Label4
             //
             this.Label4.AutoSize = true;
-            this.Label4.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte("0"));
+            this.Label4.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label4.Location = new global::System.Drawing.Point(18, 16);
             this.Label4.Name = "Label4";
             this.Label4.Size = new global::System.Drawing.Size(84, 16);
