@@ -6,7 +6,6 @@ namespace simplesubtraction
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public Form1() : base()
         {
-            __ENCList.Add(new global::System.WeakReference(this));
             //This call is required by the designer.
             InitializeComponent();
         }
@@ -77,6 +76,5 @@ namespace simplesubtraction
                 }
             }
         }
-        private static global::System.Collections.ArrayList __ENCList = new global::System.Collections.ArrayList();
     }
 }
